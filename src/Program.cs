@@ -1,5 +1,14 @@
 namespace MainNamespace
 {
+	public static class Program
+	{
+		[System.STAThread]
+		public static void Main()
+		{
+			System.Windows.Forms.Application.Run(new HelpForm());
+		}
+	}
+
 	public class HelpForm : System.Windows.Forms.Form
 	{
 		private System.ComponentModel.IContainer components = null;
